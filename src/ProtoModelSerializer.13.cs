@@ -827,7 +827,7 @@ using ElvoFen;
         /// Looks up the key registered for a type. It returns -1 when the type is not in
         /// knownTypes, so callers must treat a negative key as not handled by this model.
         /// </summary>
-        protected int GetKeyImpl(Type type)
+        protected override int GetKeyImpl(Type type)
         {
             int key;
             return knownTypes.TryGetValue(type, out key) ? key : -1;

@@ -10,7 +10,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 	/// runtime type of value must match the type listed for that key. A mismatch throws
 	/// InvalidCastException before anything is written.
 	/// </summary>
-	protected internal void Serialize(int key, object value, ProtoWriter writer) {
+	protected override void Serialize(int key, object value, ProtoWriter writer) {
 		// There is no default branch here. An unknown key, such as a negative number or anything
 		// above 117, returns without writing anything and raises no error, so the caller gets an
 		// empty payload for that value.
@@ -151,7 +151,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 	/// cast to the key's type and handed to Read unchanged, so a non-null value must already be an
 	/// instance of that type or the cast throws.
 	/// </summary>
-	protected internal object Deserialize(int key, object value, ProtoReader reader) {
+	protected override object Deserialize(int key, object value, ProtoReader reader) {
 		switch (key) {
 		// Key 0 forwards value with no cast, matching the object branch on the write side.
 		case 0: return Read(value, reader);

@@ -12,10 +12,10 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     ThrowUnexpectedSubtype(typeof(MsgShopVersionRep), instance.GetType());
     int val = instance.note;
     // Both ints are always written, even when 0, unlike the zero-skipping fields in Item and Rank.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val, dest);
     int val0 = instance.shop;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val0, dest);
     // Extension data goes after all known fields. Readers take fields in any order, so the
     // position only affects byte layout.
@@ -66,7 +66,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
       ProtoWriter.WriteString(str, dest);
     }
     int val = instance.type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val, dest);
     string str0 = instance.version;
     // Unlike channel, an empty version is omitted like null. On read the field is then absent, and
@@ -121,7 +121,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
       ProtoWriter.WriteString(str, dest);
     }
     int val = instance.type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val, dest);
     ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -156,18 +156,18 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     ThrowUnexpectedSubtype(typeof(Item), instance.GetType());
     // item and type are written even when 0, so the field is always present on the wire.
     int val = instance.item;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val, dest);
     int val0 = instance.number;
     // number is written only when nonzero. A zero count is sent as an absent field, and reading
     // leaves the field at the instance's current value, which is 0 for a fresh Item.
     if(val0 != default(int))
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val0, dest);
     }
     int val1 = instance.type;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val1, dest);
     ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -204,10 +204,10 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     if(instance.GetType() != typeof(Equip))
     ThrowUnexpectedSubtype(typeof(Equip), instance.GetType());
     int val = instance.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val, dest);
     int val0 = instance.level;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val0, dest);
     ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -240,13 +240,13 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     if(instance.GetType() != typeof(Content))
     ThrowUnexpectedSubtype(typeof(Content), instance.GetType());
     int val = instance.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val, dest);
     int val0 = instance.type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val0, dest);
     int val1 = instance.value;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val1, dest);
     string str = instance.subHead;
     if(str != null)
@@ -356,7 +356,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     // Activity has no field 1, and id uses field 2. A field 1 arriving on read falls to the
     // default case and is kept as extension data.
     int val = instance.id;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val, dest);
     string str = instance.title;
     if(str != null)
@@ -390,13 +390,13 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     long val0 = instance.timeStart;
     if(val0 != default(long))
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val0, dest);
     }
     long val1 = instance.timeEnd;
     if(val1 != default(long))
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val1, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -460,7 +460,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     if(instance.GetType() != typeof(Mail))
     ThrowUnexpectedSubtype(typeof(Mail), instance.GetType());
     int val = instance.mailId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val, dest);
     string str = instance.title;
     if(str != null)
@@ -470,7 +470,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     }
     // read is an int field and is always written, even when 0.
     int val0 = instance.read;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val0, dest);
     string str0 = instance.sendName;
     if(str0 != null)
@@ -570,7 +570,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     // uid is always written. Every other numeric Rank field below is skipped when 0, so a zero
     // score or stage sends nothing and a reader sees only the default.
     int val = instance.uid;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(val, dest);
     string str = instance.username;
     if(str != null)
@@ -583,37 +583,37 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     // a real zero from a field that was never set.
     if(val0 != default(int))
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val0, dest);
     }
     int val1 = instance.star;
     if(val1 != default(int))
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val1, dest);
     }
     int val2 = instance.weaponFight;
     if(val2 != default(int))
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val2, dest);
     }
     int val3 = instance.stage;
     if(val3 != default(int))
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val3, dest);
     }
     int val4 = instance.score;
     if(val4 != default(int))
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val4, dest);
     }
     int val5 = instance.vip;
     if(val5 != default(int))
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val5, dest);
     }
     // head and frame follow the same zero-skip rule and use fields 9 and 10. A field number of 10
@@ -621,13 +621,13 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     int val6 = instance.head;
     if(val6 != default(int))
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val6, dest);
     }
     int val7 = instance.frame;
     if(val7 != default(int))
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val7, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);

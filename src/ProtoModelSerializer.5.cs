@@ -111,7 +111,7 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 		if (instance.GetType() != typeof(global::ElvoFen.Gift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.Gift), instance.GetType());
 		{
 			int val = instance.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -134,12 +134,12 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 		}
 		{
 			int val = instance.price_0;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = instance.price_1;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -152,17 +152,17 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 		}
 		{
 			int val = instance.limit;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = instance.inhome;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = instance.type;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -188,7 +188,7 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 			// the same way.
 			if (val != (int)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -204,7 +204,7 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 			long val = instance.timeEnd;
 			if (val != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 				// timeEnd is a long and is written as a 64-bit varint. Reading it with ReadInt32
 				// on the other side would not match values beyond the int range.
 				global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -214,7 +214,7 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 			int val = instance.mark_type;
 			if (val != (int)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -391,7 +391,7 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 		if (instance.GetType() != typeof(global::ElvoFen.MsgErrorCodeRep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.MsgErrorCodeRep), instance.GetType());
 		{
 			int val = instance.code;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -408,7 +408,7 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 			int val = instance.type;
 			if (val != (int)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -542,7 +542,7 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 			// result is always written, so false is sent explicitly rather than left to the
 			// default.
 			bool val = instance.result;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest); }
@@ -647,7 +647,7 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 		if (instance.GetType() != typeof(global::ElvoFen.MsgAccountClearRep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.MsgAccountClearRep), instance.GetType());
 		{
 			bool val = instance.result;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest); }
@@ -750,7 +750,7 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 		if (instance.GetType() != typeof(global::ElvoFen.MsgAccountBindRep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.MsgAccountBindRep), instance.GetType());
 		{
 			bool val = instance.result;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		}
 		{

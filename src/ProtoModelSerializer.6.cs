@@ -139,49 +139,49 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 				// number, so a run of items costs one switch dispatch. Entries of this field that
 				// come later, after other fields, re-enter this case and are appended to the same
 				// list.
-				do { SubItemToken tmp_28 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueInt tmp_6 = Read(null, source); ProtoReader.EndSubItem(tmp_28, source); tmp__12.Add(tmp_6);
+				do { SubItemToken tmp_28 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueInt tmp_6 = Read((global::ElvoFen.ValueInt)null, source); ProtoReader.EndSubItem(tmp_28, source); tmp__12.Add(tmp_6);
 				} while (source.TryReadFieldHeader(fn)); } continue;
 			case 3:
 				if (instance == null) { global::ElvoFen.MsgInfoGetRep tmp_29 = new global::ElvoFen.MsgInfoGetRep(); ProtoReader.NoteObject(tmp_29, source); instance = tmp_29; }
 				List<global::ElvoFen.ValueString> tmp__13 = instance.stringInfo; if(tmp__13 == null) { tmp__13 = new List<global::ElvoFen.ValueString>(); }
 				{ int fn = source.FieldNumber;
-				do { SubItemToken tmp_30 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueString tmp_7 = Read(null, source); ProtoReader.EndSubItem(tmp_30, source); tmp__13.Add(tmp_7);
+				do { SubItemToken tmp_30 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueString tmp_7 = Read((global::ElvoFen.ValueString)null, source); ProtoReader.EndSubItem(tmp_30, source); tmp__13.Add(tmp_7);
 				} while (source.TryReadFieldHeader(fn)); } continue;
 			case 4:
 				if (instance == null) { global::ElvoFen.MsgInfoGetRep tmp_31 = new global::ElvoFen.MsgInfoGetRep(); ProtoReader.NoteObject(tmp_31, source); instance = tmp_31; }
 				List<global::ElvoFen.ValueArray> tmp__14 = instance.arrayInfo; if(tmp__14 == null) { tmp__14 = new List<global::ElvoFen.ValueArray>(); }
 				{ int fn = source.FieldNumber;
-				do { SubItemToken tmp_32 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueArray tmp_8 = Read(null, source); ProtoReader.EndSubItem(tmp_32, source); tmp__14.Add(tmp_8);
+				do { SubItemToken tmp_32 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueArray tmp_8 = Read((global::ElvoFen.ValueArray)null, source); ProtoReader.EndSubItem(tmp_32, source); tmp__14.Add(tmp_8);
 				} while (source.TryReadFieldHeader(fn)); } continue;
 			case 5:
 				if (instance == null) { global::ElvoFen.MsgInfoGetRep tmp_33 = new global::ElvoFen.MsgInfoGetRep(); ProtoReader.NoteObject(tmp_33, source); instance = tmp_33; }
 				List<global::ElvoFen.ValueBool> tmp__15 = instance.boolInfo; if(tmp__15 == null) { tmp__15 = new List<global::ElvoFen.ValueBool>(); }
 				{ int fn = source.FieldNumber;
-				do { SubItemToken tmp_34 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueBool tmp_9 = Read(null, source); ProtoReader.EndSubItem(tmp_34, source); tmp__15.Add(tmp_9);
+				do { SubItemToken tmp_34 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueBool tmp_9 = Read((global::ElvoFen.ValueBool)null, source); ProtoReader.EndSubItem(tmp_34, source); tmp__15.Add(tmp_9);
 				} while (source.TryReadFieldHeader(fn)); } continue;
 			case 6:
 				if (instance == null) { global::ElvoFen.MsgInfoGetRep tmp_35 = new global::ElvoFen.MsgInfoGetRep(); ProtoReader.NoteObject(tmp_35, source); instance = tmp_35; }
 				List<global::ElvoFen.ValueBoolAry> tmp__16 = instance.boolAryInfo; if(tmp__16 == null) { tmp__16 = new List<global::ElvoFen.ValueBoolAry>(); }
 				{ int fn = source.FieldNumber;
-				do { SubItemToken tmp_36 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueBoolAry tmp_10 = Read(null, source); ProtoReader.EndSubItem(tmp_36, source); tmp__16.Add(tmp_10);
+				do { SubItemToken tmp_36 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueBoolAry tmp_10 = Read((global::ElvoFen.ValueBoolAry)null, source); ProtoReader.EndSubItem(tmp_36, source); tmp__16.Add(tmp_10);
 				} while (source.TryReadFieldHeader(fn)); } continue;
 			case 7:
 				if (instance == null) { global::ElvoFen.MsgInfoGetRep tmp_37 = new global::ElvoFen.MsgInfoGetRep(); ProtoReader.NoteObject(tmp_37, source); instance = tmp_37; }
 				List<global::ElvoFen.ValueStringAry> tmp__17 = instance.strAryInfo; if(tmp__17 == null) { tmp__17 = new List<global::ElvoFen.ValueStringAry>(); }
 				{ int fn = source.FieldNumber;
-				do { SubItemToken tmp_38 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueStringAry tmp_11 = Read(null, source); ProtoReader.EndSubItem(tmp_38, source); tmp__17.Add(tmp_11);
+				do { SubItemToken tmp_38 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueStringAry tmp_11 = Read((global::ElvoFen.ValueStringAry)null, source); ProtoReader.EndSubItem(tmp_38, source); tmp__17.Add(tmp_11);
 				} while (source.TryReadFieldHeader(fn)); } continue;
 			case 8:
 				if (instance == null) { global::ElvoFen.MsgInfoGetRep tmp_39 = new global::ElvoFen.MsgInfoGetRep(); ProtoReader.NoteObject(tmp_39, source); instance = tmp_39; }
 				List<global::ElvoFen.ValueIntMap> tmp__18 = instance.intMapInfo; if(tmp__18 == null) { tmp__18 = new List<global::ElvoFen.ValueIntMap>(); }
 				{ int fn = source.FieldNumber;
-				do { SubItemToken tmp_40 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueIntMap tmp_12 = Read(null, source); ProtoReader.EndSubItem(tmp_40, source); tmp__18.Add(tmp_12);
+				do { SubItemToken tmp_40 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueIntMap tmp_12 = Read((global::ElvoFen.ValueIntMap)null, source); ProtoReader.EndSubItem(tmp_40, source); tmp__18.Add(tmp_12);
 				} while (source.TryReadFieldHeader(fn)); } continue;
 			case 9:
 				if (instance == null) { global::ElvoFen.MsgInfoGetRep tmp_41 = new global::ElvoFen.MsgInfoGetRep(); ProtoReader.NoteObject(tmp_41, source); instance = tmp_41; }
 				List<global::ElvoFen.ValueStringMap> tmp__19 = instance.strMapInfo; if(tmp__19 == null) { tmp__19 = new List<global::ElvoFen.ValueStringMap>(); }
 				{ int fn = source.FieldNumber;
-				do { SubItemToken tmp_42 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueStringMap tmp_13 = Read(null, source); ProtoReader.EndSubItem(tmp_42, source); tmp__19.Add(tmp_13);
+				do { SubItemToken tmp_42 = ProtoReader.StartSubItem(source); global::ElvoFen.ValueStringMap tmp_13 = Read((global::ElvoFen.ValueStringMap)null, source); ProtoReader.EndSubItem(tmp_42, source); tmp__19.Add(tmp_13);
 				} while (source.TryReadFieldHeader(fn)); } continue;
 			case 10:
 				if (instance == null) { global::ElvoFen.MsgInfoGetRep tmp_43 = new global::ElvoFen.MsgInfoGetRep(); ProtoReader.NoteObject(tmp_43, source); instance = tmp_43; }

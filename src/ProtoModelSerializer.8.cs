@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// and Read pair keyed by the type's field numbers, so those numbers must match the other side of
 /// the wire.
 /// </summary>
-public sealed class ProtoModelSerializer : TypeModel {
+public sealed partial class ProtoModelSerializer : TypeModel {
 	private static global::ElvoFen.PVP_Data Read(global::ElvoFen.PVP_Data obj, ProtoReader reader) {
 		int field;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
@@ -91,10 +91,10 @@ public sealed class ProtoModelSerializer : TypeModel {
 		int local = obj.id;
 		// Field 1 is written even when it is zero, unlike fields guarded by a != 0 check. On the
 		// wire a zero therefore stays distinguishable from an absent field.
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local, writer);
 		int local1 = obj.level;
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local1, writer);
 		// Extension data goes last so that fields picked up during Read are re-emitted after the
 		// known ones.
@@ -125,13 +125,13 @@ public sealed class ProtoModelSerializer : TypeModel {
 	private static void Write(global::ElvoFen.Hero_Data obj, ProtoWriter writer) {
 		if (obj.GetType() != typeof(global::ElvoFen.Hero_Data)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.Hero_Data), obj.GetType());
 		int local = obj.templateID;
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local, writer);
 		int local1 = obj.level;
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local1, writer);
 		int local2 = obj.star;
-		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local2, writer);
 		System.Collections.Generic.List<global::ElvoFen.PVPSkill> skills = obj.skills;
 		// A null list writes nothing, and so does an empty list. A reader cannot tell the two
@@ -349,19 +349,19 @@ public sealed class ProtoModelSerializer : TypeModel {
 	private static void Write(global::ElvoFen.PVPEquip obj, ProtoWriter writer) {
 		if (obj.GetType() != typeof(global::ElvoFen.PVPEquip)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.PVPEquip), obj.GetType());
 		int local = obj.id;
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local, writer);
 		int local1 = obj.level;
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local1, writer);
 		int local2 = obj.type;
-		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local2, writer);
 		int local3 = obj.stepLevel;
 		// stepLevel is written only when it is non-zero, so a zero value costs no bytes. On read,
 		// an absent field 4 leaves whatever value the new instance starts with.
 		if (local3 != 0) {
-			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local3, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -404,10 +404,10 @@ public sealed class ProtoModelSerializer : TypeModel {
 	private static void Write(global::ElvoFen.pvpParm obj, ProtoWriter writer) {
 		if (obj.GetType() != typeof(global::ElvoFen.pvpParm)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.pvpParm), obj.GetType());
 		int local = obj.key;
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local, writer);
 		int local1 = obj.value;
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local1, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -436,10 +436,10 @@ public sealed class ProtoModelSerializer : TypeModel {
 	private static void Write(global::ElvoFen.PVPProperty obj, ProtoWriter writer) {
 		if (obj.GetType() != typeof(global::ElvoFen.PVPProperty)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.PVPProperty), obj.GetType());
 		int local = obj.key;
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local, writer);
 		int local1 = obj.value;
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(local1, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -502,7 +502,7 @@ public sealed class ProtoModelSerializer : TypeModel {
 		int fightPower = obj.fightPower;
 		// fightPower is always written, even when it is 0. The optional ints that follow are
 		// written only when non-zero.
-		ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(fightPower, writer);
 		string version = obj.version;
 		if (version != null)
@@ -519,22 +519,22 @@ public sealed class ProtoModelSerializer : TypeModel {
 		// fashion, vip, head and frame are written only when non-zero. A receiver must treat a
 		// missing field 7 to 10 as 0.
 		if (fashion != 0) {
-			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(fashion, writer);
 		}
 		int vip = obj.vip;
 		if (vip != 0) {
-			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(vip, writer);
 		}
 		int head = obj.head;
 		if (head != 0) {
-			ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(head, writer);
 		}
 		int frame = obj.frame;
 		if (frame != 0) {
-			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(frame, writer);
 		}
 		// Extension data carried over from an earlier read is appended after all known fields.

@@ -294,10 +294,10 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		// lastIndex and signed are always written, even when they are zero. This differs from uid
 		// in MsgSignInReq, which is left out when it is zero.
 		int lastIndex = obj.lastIndex;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(lastIndex, dest);
 		int signed = obj.signed;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(signed, dest);
 		List<ElvoFen.Item> data = obj.data;
 		if (data != null)
@@ -417,7 +417,7 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		// A zero uid is not written, so a reader sees it as absent and keeps its default value.
 		if (uid != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(uid, dest);
 		}
 		if (obj.version != null && obj.version != "")
@@ -507,7 +507,7 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		}
 		// curIndex is always written, zero included.
 		int curIndex = obj.curIndex;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(curIndex, dest);
 		ElvoFen.Item data = obj.data;
 		if (data != null)
@@ -773,7 +773,7 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		}
 		// activityId is always written, even when it is zero.
 		int activityId = obj.activityId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(activityId, dest);
 		if (obj.version != null && obj.version != "")
 		{

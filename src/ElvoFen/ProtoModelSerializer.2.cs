@@ -1,18 +1,16 @@
 #pragma warning disable CS1591, CS0612
 using System;
-namespace ElvoFen
-{
   public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
   {
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountCheckRep a, ProtoBuf.ProtoWriter b) {
       // Only the exact type is written; a derived instance raises an error because its extra
       // members would be lost silently.
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountCheckRep))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountCheckRep), a.GetType());
       // result is written on every call, zero included, so field 1 is always present on the wire.
       int c = a.result;
@@ -23,9 +21,9 @@ MsgAccountCheckRep), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountCheckRep Read(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountCheckRep a, ProtoBuf.ProtoReader b) {
       int c;
       // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop;
@@ -54,12 +52,12 @@ MsgAccountCheckRep a, ProtoBuf.ProtoReader b) {
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueInt a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueInt))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueInt), a.GetType());
       // A null key writes no field 1; an empty key is still written as a zero-length string.
       if(a.key != default(string)) {
@@ -72,9 +70,9 @@ ValueInt), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 ValueInt Read(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueInt a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -103,12 +101,12 @@ ValueInt a, ProtoBuf.ProtoReader b) {
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBool a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBool))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBool), a.GetType());
       if(a.key != default(string)) {
       string c = a.key;
@@ -120,9 +118,9 @@ ValueBool), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBool Read(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBool a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -150,12 +148,12 @@ ValueBool a, ProtoBuf.ProtoReader b) {
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueString a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueString))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueString), a.GetType());
       if(a.key != default(string)) {
       string c = a.key;
@@ -167,9 +165,9 @@ ValueString), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 ValueString Read(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueString a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -197,12 +195,12 @@ ValueString a, ProtoBuf.ProtoReader b) {
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray), a.GetType());
       if(a.key != default(string)) {
       string c = a.key;
@@ -219,9 +217,9 @@ ValueArray), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray Read(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -267,12 +265,12 @@ ValueArray a, ProtoBuf.ProtoReader b) {
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBoolAry a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBoolAry))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBoolAry), a.GetType());
       if(a.key != default(string)) {
       string c = a.key;
@@ -288,9 +286,9 @@ ValueBoolAry), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBoolAry Read(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueBoolAry a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -327,12 +325,12 @@ ValueBoolAry a, ProtoBuf.ProtoReader b) {
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry), a.GetType());
       if(a.key != default(string)) {
       string c = a.key;
@@ -347,9 +345,9 @@ ValueStringAry), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry Read(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -380,26 +378,26 @@ ValueStringAry a, ProtoBuf.ProtoReader b) {
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueIntMap a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueIntMap))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueIntMap), a.GetType());
       if(a.key != default(string)) {
       string c = a.key;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);ProtoBuf.ProtoWriter.WriteString(c, b); }
       if(a.value != default(global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray>)) {
       global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray> d = (global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray>)a.value;
   for (int i = 0; i < d.Count; ++i){global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray e = d[i];
                         // Every nested ValueArray is framed as a length-delimited sub-item;
                         // StartSubItem and EndSubItem have to stay paired, or the length prefix
@@ -411,9 +409,9 @@ ValueArray e = d[i];
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 ValueIntMap Read(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueIntMap a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -427,12 +425,12 @@ ValueIntMap a, ProtoBuf.ProtoReader b) {
           case 2: {
             if(a == default(global::ElvoFen.ValueIntMap))ProtoBuf.ProtoReader.NoteObject(a = new global::ElvoFen.ValueIntMap(), b);
             var e = (global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray>)a.value;
             if(e == default(global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray>))e = new global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueArray>();
             // Each repeated field-2 entry is one framed ValueArray, read into a fresh instance
             // (default passed in) and then added; the sub-item token limits Read to that entry's
@@ -452,26 +450,26 @@ ValueArray>();
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringMap a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringMap))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringMap), a.GetType());
       if(a.key != default(string)) {
       string c = a.key;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);ProtoBuf.ProtoWriter.WriteString(c, b); }
       if(a.value != default(global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry>)) {
       global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry> d = (global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry>)a.value;
   for (int i = 0; i < d.Count; ++i){global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry e = d[i];
                         // Same framing as the int map: one length-delimited sub-item per
                         // ValueStringAry, with the token kept between start and end.
@@ -482,9 +480,9 @@ ValueStringAry e = d[i];
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringMap Read(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringMap a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -498,12 +496,12 @@ ValueStringMap a, ProtoBuf.ProtoReader b) {
           case 2: {
             if(a == default(global::ElvoFen.ValueStringMap))ProtoBuf.ProtoReader.NoteObject(a = new global::ElvoFen.ValueStringMap(), b);
             var e = (global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry>)a.value;
             if(e == default(global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry>))e = new global::System.Collections.Generic.List<global
-  .ElvoFen.
+  ::ElvoFen.
 ValueStringAry>();
             // Each entry is decoded as a separate ValueStringAry bounded by its sub-item, so its
             // own field numbers 1 and 2 are never confused with the outer message's.
@@ -521,12 +519,12 @@ ValueStringAry>();
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueObject a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueObject))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueObject), a.GetType());
       if(a.key != default(string)) {
       string c = a.key;
@@ -538,9 +536,9 @@ ValueObject), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 ValueObject Read(global
-  .ElvoFen.
+  ::ElvoFen.
 ValueObject a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -568,12 +566,12 @@ ValueObject a, ProtoBuf.ProtoReader b) {
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountOnOffReq a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountOnOffReq))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountOnOffReq), a.GetType());
       if(a.channel != default(string)) {
       string c = a.channel;
@@ -586,9 +584,9 @@ MsgAccountOnOffReq), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountOnOffReq Read(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountOnOffReq a, ProtoBuf.ProtoReader b) {
       int c;
       while((c = b.ReadFieldHeader()) > 0) {
@@ -616,12 +614,12 @@ MsgAccountOnOffReq a, ProtoBuf.ProtoReader b) {
       return a;
     }
     private static void Write(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountOnOffRep a, ProtoBuf.ProtoWriter b) {
       if(a.GetType() != typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountOnOffRep))ThrowUnexpectedSubtype(typeof(global
-  .ElvoFen.
+  ::ElvoFen.
 MsgAccountOnOffRep), a.GetType());
       // result is always written, even when zero, so the reader sees it explicitly; the optional
       // fields below are left out when they are zero or empty.
@@ -654,6 +652,5 @@ MsgAccountOnOffRep), a.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
   }
-}
 
 #pragma warning restore CS1591, CS0612

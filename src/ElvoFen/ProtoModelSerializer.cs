@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ElvoFen
-{
     public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Builds a MsgInfoUpdateReq from the reader. When obj is null, the instance is created
@@ -600,5 +598,4 @@ namespace ElvoFen
             return obj;
         }
 
-    }
 }
