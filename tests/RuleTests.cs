@@ -118,7 +118,7 @@ public class RuleTests
         var ex = Assert.Throws<InvalidOperationException>(() => Encode(new MsgSignInRep { data = new SubItem { item = 1 } }));
         Assert.Contains("sub-type", ex.Message);
         byte[] cut = Cat(V(1, 3), M(3, V(1, 1000)));
-        Assert.ThrowsAny<Exception>(() => Decode<MsgSignInInfoRep>(cut[..^1]));
+        Assert.Throws<EndOfStreamException>(() => Decode<MsgSignInInfoRep>(cut[..^1]));
     }
 
     [Fact]
