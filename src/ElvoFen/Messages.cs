@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 
+// Repeated fields are readonly lists created with the object: the readers in ProtoModelSerializer*.cs
+// add decoded entries to the list that the instance already holds and never assign one back.
 namespace ElvoFen
 {
     public class MsgSignInInfoReq : ProtoBuf.Extensible
