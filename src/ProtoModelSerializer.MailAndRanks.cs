@@ -31,7 +31,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
         }
         // Unknown fields kept from an earlier read are written after the known ones, so a message
         // passed through this code still carries fields added by a newer peer.
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     private static global::ElvoFen.MsgDrawActivityRep Read(global::ElvoFen.MsgDrawActivityRep value, ProtoReader reader) {
         int field;
@@ -82,7 +82,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
                     }
                     // An unrecognised field number is stored on the object rather than skipped, so
                     // Write can append it again unchanged.
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -134,7 +134,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
             ProtoWriter.WriteString(version, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     private static global::ElvoFen.MsgMailListReq Read(global::ElvoFen.MsgMailListReq value, ProtoReader reader) {
         int field;
@@ -196,7 +196,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
                         ProtoReader.NoteObject(obj, reader);
                         value = obj;
                     }
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -232,7 +232,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     private static global::ElvoFen.MsgMailListRep Read(global::ElvoFen.MsgMailListRep value, ProtoReader reader) {
         int field;
@@ -266,7 +266,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
                         ProtoReader.NoteObject(obj, reader);
                         value = obj;
                     }
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -308,7 +308,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
             ProtoWriter.WriteString(version, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     private static global::ElvoFen.MsgReadMailReq Read(global::ElvoFen.MsgReadMailReq value, ProtoReader reader) {
         int field;
@@ -366,7 +366,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
                         ProtoReader.NoteObject(obj, reader);
                         value = obj;
                     }
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -413,7 +413,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(uid, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     private static global::ElvoFen.MsgReadMailRep Read(global::ElvoFen.MsgReadMailRep value, ProtoReader reader) {
         int field;
@@ -475,7 +475,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
                         ProtoReader.NoteObject(obj, reader);
                         value = obj;
                     }
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -578,7 +578,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(frame, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     private static global::ElvoFen.MsgRankListReq Read(global::ElvoFen.MsgRankListReq value, ProtoReader reader) {
         int field;
@@ -758,7 +758,7 @@ public sealed partial class ProtoModelSerializer : TypeModel {
                         ProtoReader.NoteObject(obj, reader);
                         value = obj;
                     }
-                    reader.AppendExtensionData((IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
@@ -824,6 +824,6 @@ public sealed partial class ProtoModelSerializer : TypeModel {
         }
         // Extension data comes last here too. Fields unknown to this code but read into this
         // instance earlier go back out after all known fields.
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 }

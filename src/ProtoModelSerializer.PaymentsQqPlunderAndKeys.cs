@@ -29,17 +29,17 @@ using ElvoFen;
                             // The new instance is registered with the reader before any field is
                             // stored, so reference tracking sees the same object the caller gets
                             // back.
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 
                     case 1:
                         if (obj == null)
                         {
                             obj = new MsgPayLogRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
                     
                         obj.result = reader.ReadInt32();
@@ -52,7 +52,7 @@ using ElvoFen;
             if (obj == null)
             {
                 obj = new MsgPayLogRep();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
 
             return obj;
@@ -66,9 +66,9 @@ using ElvoFen;
         {
             // Only the exact type is accepted. A derived instance throws here instead of being
             // written as its base, since this writer would silently lose the subclass's members.
-            if ((object)((object)obj).GetType() != (object)typeof(MsgAisiPayGetReq))
+            if (obj.GetType() != typeof(MsgAisiPayGetReq))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(MsgAisiPayGetReq), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(MsgAisiPayGetReq), obj.GetType());
             }
 
             string s = obj.token;
@@ -99,7 +99,7 @@ using ElvoFen;
 
             // Unknown fields collected on read are written after the known ones, so a message that
             // is decoded and then re-encoded keeps them.
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
          /// <summary>
@@ -119,16 +119,16 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayGetReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     case 1:
                         if (obj == null)
                         {
                             obj = new MsgAisiPayGetReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -144,7 +144,7 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayGetReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -158,7 +158,7 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayGetReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -175,7 +175,7 @@ using ElvoFen;
             if (obj == null)
             {
                 obj = new MsgAisiPayGetReq();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
 
             return obj;
@@ -187,9 +187,9 @@ using ElvoFen;
         /// </summary>
         private static void Write(MsgAisiPayGetRep obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(MsgAisiPayGetRep))
+            if (obj.GetType() != typeof(MsgAisiPayGetRep))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(MsgAisiPayGetRep), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(MsgAisiPayGetRep), obj.GetType());
             }
 
             string s = obj.order;
@@ -199,7 +199,7 @@ using ElvoFen;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 ProtoWriter.WriteString(s, writer);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
          /// <summary>
@@ -218,16 +218,16 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayGetRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     case 1:
                         if (obj == null)
                         {
                             obj = new MsgAisiPayGetRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         string s = reader.ReadString();
@@ -244,7 +244,7 @@ using ElvoFen;
             if (obj == null)
             {
                 obj = new MsgAisiPayGetRep();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
 
             return obj;
@@ -256,9 +256,9 @@ using ElvoFen;
         /// </summary>
         private static void Write(MsgAisiPayCheckReq obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(MsgAisiPayCheckReq))
+            if (obj.GetType() != typeof(MsgAisiPayCheckReq))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(MsgAisiPayCheckReq), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(MsgAisiPayCheckReq), obj.GetType());
             }
 
             string s = obj.token;
@@ -293,7 +293,7 @@ using ElvoFen;
                 ProtoWriter.WriteString(s, writer);
             }
 
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
          /// <summary>
@@ -313,16 +313,16 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayCheckReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     case 1:
                         if (obj == null)
                         {
                             obj = new MsgAisiPayCheckReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -336,7 +336,7 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayCheckReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -350,7 +350,7 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayCheckReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -364,7 +364,7 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayCheckReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -381,7 +381,7 @@ using ElvoFen;
             if (obj == null)
             {
                 obj = new MsgAisiPayCheckReq();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
 
             return obj;
@@ -393,9 +393,9 @@ using ElvoFen;
         /// </summary>
         private static void Write(MsgAisiPayCheckRep obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(MsgAisiPayCheckRep))
+            if (obj.GetType() != typeof(MsgAisiPayCheckRep))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(MsgAisiPayCheckRep), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(MsgAisiPayCheckRep), obj.GetType());
             }
 
             int i = obj.result;
@@ -420,7 +420,7 @@ using ElvoFen;
                 ProtoWriter.WriteString(s, writer);
             }
 
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
          /// <summary>
@@ -439,17 +439,17 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayCheckRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 
                     case 1:
                         if (obj == null)
                         {
                             obj = new MsgAisiPayCheckRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
                     
                         obj.result = reader.ReadInt32();
@@ -458,7 +458,7 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayCheckRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         // This variable is declared in this case and reused by case 3. Switch
@@ -474,7 +474,7 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgAisiPayCheckRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -490,7 +490,7 @@ using ElvoFen;
             if (obj == null)
             {
                 obj = new MsgAisiPayCheckRep();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
 
             return obj;
@@ -501,11 +501,11 @@ using ElvoFen;
          /// </summary>
          private static void Write(MsgQQActivatyReq obj, ProtoWriter writer)
          {
-             if ((object)((object)obj).GetType() != (object)typeof(MsgQQActivatyReq))
+             if (obj.GetType() != typeof(MsgQQActivatyReq))
              {
-                 TypeModel.ThrowUnexpectedSubtype(typeof(MsgQQActivatyReq), ((object)obj).GetType());
+                 TypeModel.ThrowUnexpectedSubtype(typeof(MsgQQActivatyReq), obj.GetType());
              }
-             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+             ProtoWriter.AppendExtensionData(obj, writer);
          }
          
          /// <summary>
@@ -524,10 +524,10 @@ using ElvoFen;
                          if (obj == null)
                          {
                              obj = new MsgQQActivatyReq();
-                             ProtoReader.NoteObject((object)obj, reader);
+                             ProtoReader.NoteObject(obj, reader);
                          }
 
-                         reader.AppendExtensionData((IExtensible)obj);
+                         reader.AppendExtensionData(obj);
                          break;
                  }
              }
@@ -535,7 +535,7 @@ using ElvoFen;
              if (obj == null)
              {
                  obj = new MsgQQActivatyReq();
-                 ProtoReader.NoteObject((object)obj, reader);
+                 ProtoReader.NoteObject(obj, reader);
              }
 
              return obj;
@@ -546,15 +546,15 @@ using ElvoFen;
         /// </summary>
         private static void Write(MsgQQActivatyRep obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(MsgQQActivatyRep))
+            if (obj.GetType() != typeof(MsgQQActivatyRep))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(MsgQQActivatyRep), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(MsgQQActivatyRep), obj.GetType());
             }
 
             int i = obj.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(i, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
          /// <summary>
@@ -572,17 +572,17 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgQQActivatyRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 
                     case 1:
                         if (obj == null)
                         {
                             obj = new MsgQQActivatyRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
                     
                         obj.result = reader.ReadInt32();
@@ -593,7 +593,7 @@ using ElvoFen;
             if (obj == null)
             {
                 obj = new MsgQQActivatyRep();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
 
             return obj;
@@ -605,9 +605,9 @@ using ElvoFen;
         /// </summary>
         private static void Write(MsgQQAccountReq obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(MsgQQAccountReq))
+            if (obj.GetType() != typeof(MsgQQAccountReq))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(MsgQQAccountReq), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(MsgQQAccountReq), obj.GetType());
             }
 
             string s = obj.token;
@@ -626,7 +626,7 @@ using ElvoFen;
                 ProtoWriter.WriteString(s, writer);
             }
 
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
          /// <summary>
@@ -646,16 +646,16 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgQQAccountReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     case 1:
                         if (obj == null)
                         {
                             obj = new MsgQQAccountReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -669,7 +669,7 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgQQAccountReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
                         s = reader.ReadString();
@@ -686,7 +686,7 @@ using ElvoFen;
             if (obj == null)
             {
                 obj = new MsgQQAccountReq();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
 
             return obj;
@@ -697,15 +697,15 @@ using ElvoFen;
         /// </summary>
         private static void Write(MsgQQAccountRep obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(MsgQQAccountRep))
+            if (obj.GetType() != typeof(MsgQQAccountRep))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(MsgQQAccountRep), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(MsgQQAccountRep), obj.GetType());
             }
 
             int i = obj.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(i, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
          /// <summary>
@@ -723,17 +723,17 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgQQAccountRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 
                     case 1:
                         if (obj == null)
                         {
                             obj = new MsgQQAccountRep();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
                     
                         obj.result = reader.ReadInt32();
@@ -744,7 +744,7 @@ using ElvoFen;
             if (obj == null)
             {
                 obj = new MsgQQAccountRep();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
 
             return obj;
@@ -756,9 +756,9 @@ using ElvoFen;
          /// </summary>
          private static void Write(MsgPlunderEndReq obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(MsgPlunderEndReq))
+            if (obj.GetType() != typeof(MsgPlunderEndReq))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(MsgPlunderEndReq), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(MsgPlunderEndReq), obj.GetType());
             }
 
             int i = obj.targetUid;
@@ -767,7 +767,7 @@ using ElvoFen;
             int i2 = obj.res;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(i2, writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
          /// <summary>
@@ -786,17 +786,17 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgPlunderEndReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
 
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 
                     case 1:
                         if (obj == null)
                         {
                             obj = new MsgPlunderEndReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
                     
                         obj.targetUid = reader.ReadInt32();
@@ -806,7 +806,7 @@ using ElvoFen;
                         if (obj == null)
                         {
                             obj = new MsgPlunderEndReq();
-                            ProtoReader.NoteObject((object)obj, reader);
+                            ProtoReader.NoteObject(obj, reader);
                         }
                     
                         obj.res = reader.ReadInt32();
@@ -817,7 +817,7 @@ using ElvoFen;
             if (obj == null)
             {
                 obj = new MsgPlunderEndReq();
-                ProtoReader.NoteObject((object)obj, reader);
+                ProtoReader.NoteObject(obj, reader);
             }
 
             return obj;
