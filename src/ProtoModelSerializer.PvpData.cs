@@ -88,14 +88,14 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 		// Only the exact type is accepted. A subclass would be written with just the base fields,
 		// so it is rejected rather than silently truncated.
 		if (obj.GetType() != typeof(global::ElvoFen.PVPSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.PVPSkill), obj.GetType());
-		int local = obj.id;
+		int id = obj.id;
 		// Field 1 is written even when it is zero, unlike fields guarded by a != 0 check. On the
 		// wire a zero therefore stays distinguishable from an absent field.
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local, writer);
-		int local1 = obj.level;
+		ProtoWriter.WriteInt32(id, writer);
+		int level = obj.level;
 		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local1, writer);
+		ProtoWriter.WriteInt32(level, writer);
 		// Extension data goes last so that fields picked up during Read are re-emitted after the
 		// known ones.
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -124,26 +124,26 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 
 	private static void Write(global::ElvoFen.Hero_Data obj, ProtoWriter writer) {
 		if (obj.GetType() != typeof(global::ElvoFen.Hero_Data)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.Hero_Data), obj.GetType());
-		int local = obj.templateID;
+		int templateID = obj.templateID;
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local, writer);
-		int local1 = obj.level;
+		ProtoWriter.WriteInt32(templateID, writer);
+		int level = obj.level;
 		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local1, writer);
-		int local2 = obj.star;
+		ProtoWriter.WriteInt32(level, writer);
+		int star = obj.star;
 		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local2, writer);
+		ProtoWriter.WriteInt32(star, writer);
 		System.Collections.Generic.List<global::ElvoFen.PVPSkill> skills = obj.skills;
 		// A null list writes nothing, and so does an empty list. A reader cannot tell the two
 		// apart, and in both cases it leaves the property unset.
 		if(skills != null)
 		{
-			System.Collections.Generic.List<global::ElvoFen.PVPSkill>.Enumerator enum1 = skills.GetEnumerator();
+			System.Collections.Generic.List<global::ElvoFen.PVPSkill>.Enumerator enumerator = skills.GetEnumerator();
 			try
 			{
-				while (enum1.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					global::ElvoFen.PVPSkill item = enum1.Current;
+					global::ElvoFen.PVPSkill item = enumerator.Current;
 					// Each element gets its own field-4 header and a length-delimited sub-item, so
 					// the list is encoded as repeated, non-packed entries. Read depends on that,
 					// looping while the next header carries the same field number.
@@ -159,101 +159,101 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 			{
 				// The List enumerator is a struct. It is disposed explicitly in finally to mirror
 				// what foreach would do.
-				enum1.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		System.Collections.Generic.List<global::ElvoFen.PVPSkill> skills_passive = obj.skills_passive;
 		if(skills_passive != null)
 		{
-			System.Collections.Generic.List<global::ElvoFen.PVPSkill>.Enumerator enum2 = skills_passive.GetEnumerator();
+			System.Collections.Generic.List<global::ElvoFen.PVPSkill>.Enumerator enumerator = skills_passive.GetEnumerator();
 			try
 			{
-				while (enum2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					global::ElvoFen.PVPSkill item1 = enum2.Current;
+					global::ElvoFen.PVPSkill item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token1 = ProtoWriter.StartSubItem(item1, writer);
-					Write(item1, writer);
-					ProtoWriter.EndSubItem(token1, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			finally
 			{
-				enum2.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		System.Collections.Generic.List<global::ElvoFen.PVPEquip> equips = obj.equips;
 		if(equips != null)
 		{
-			System.Collections.Generic.List<global::ElvoFen.PVPEquip>.Enumerator enum3 = equips.GetEnumerator();
+			System.Collections.Generic.List<global::ElvoFen.PVPEquip>.Enumerator enumerator = equips.GetEnumerator();
 			try
 			{
-				while (enum3.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					global::ElvoFen.PVPEquip item2 = enum3.Current;
+					global::ElvoFen.PVPEquip item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token2 = ProtoWriter.StartSubItem(item2, writer);
-					Write(item2, writer);
-					ProtoWriter.EndSubItem(token2, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			finally
 			{
-				enum3.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		System.Collections.Generic.List<global::ElvoFen.PVPProperty> pro = obj.pro;
 		if(pro != null)
 		{
-			System.Collections.Generic.List<global::ElvoFen.PVPProperty>.Enumerator enum4 = pro.GetEnumerator();
+			System.Collections.Generic.List<global::ElvoFen.PVPProperty>.Enumerator enumerator = pro.GetEnumerator();
 			try
 			{
-				while (enum4.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					global::ElvoFen.PVPProperty item3 = enum4.Current;
+					global::ElvoFen.PVPProperty item = enumerator.Current;
 					// Fields 7 and 8 both hold PVPProperty lists, so the field number alone tells
 					// pro from item on the wire.
 					ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token3 = ProtoWriter.StartSubItem(item3, writer);
-					Write(item3, writer);
-					ProtoWriter.EndSubItem(token3, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			finally
 			{
-				enum4.Dispose();
+				enumerator.Dispose();
 			}
 		}
-		System.Collections.Generic.List<global::ElvoFen.PVPProperty> item4 = obj.item;
-		if(item4 != null)
+		System.Collections.Generic.List<global::ElvoFen.PVPProperty> items = obj.item;
+		if(items != null)
 		{
-			System.Collections.Generic.List<global::ElvoFen.PVPProperty>.Enumerator enum5 = item4.GetEnumerator();
+			System.Collections.Generic.List<global::ElvoFen.PVPProperty>.Enumerator enumerator = items.GetEnumerator();
 			try
 			{
-				while (enum5.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					global::ElvoFen.PVPProperty item5 = enum5.Current;
+					global::ElvoFen.PVPProperty item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token4 = ProtoWriter.StartSubItem(item5, writer);
-					Write(item5, writer);
-					ProtoWriter.EndSubItem(token4, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			finally
 			{
-				enum5.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::ElvoFen.Hero_Data Read(global::ElvoFen.Hero_Data obj, ProtoReader reader) {
 		int field;
-		// These locals are shared between cases. item is reused for both skill lists and item1 for
-		// both property lists, so each case must reload them from obj before use.
-		System.Collections.Generic.List<global::ElvoFen.PVPSkill> item;
+		// These locals are shared between cases. skills is reused for both skill lists and
+		// properties for both property lists, so each case must reload them from obj before use.
+		System.Collections.Generic.List<global::ElvoFen.PVPSkill> skills;
 		int field1;
-		System.Collections.Generic.List<global::ElvoFen.PVPEquip> list;
-		System.Collections.Generic.List<global::ElvoFen.PVPProperty> item1;
+		System.Collections.Generic.List<global::ElvoFen.PVPEquip> equips;
+		System.Collections.Generic.List<global::ElvoFen.PVPProperty> properties;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			switch (field) {
 				case 1:
@@ -270,11 +270,11 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 					continue;
 				case 4:
 					if (obj == null) { ProtoReader.NoteObject((obj = new global::ElvoFen.Hero_Data()), reader); }
-					item = obj.skills;
+					skills = obj.skills;
 					// When the property is null, a fresh list is created and filled here, but it
 					// is never assigned back to obj in this method. Only an existing list on obj
 					// receives the items.
-					if(item == null) { item = new System.Collections.Generic.List<global::ElvoFen.PVPSkill>(); }
+					if(skills == null) { skills = new System.Collections.Generic.List<global::ElvoFen.PVPSkill>(); }
 					// The current field number is remembered so that consecutive entries of the
 					// same repeated field are all consumed in one pass.
 					field1 = reader.FieldNumber;
@@ -285,55 +285,55 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 						// is therefore prevented by EndSubItem.
 						global::ElvoFen.PVPSkill skill = Read((global::ElvoFen.PVPSkill) null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						item.Add(skill);
+						skills.Add(skill);
 					} while(reader.TryReadFieldHeader(field1));
 					continue;
 				case 5:
 					if (obj == null) { ProtoReader.NoteObject((obj = new global::ElvoFen.Hero_Data()), reader); }
-					item = obj.skills_passive;
-					if(item == null) { item = new System.Collections.Generic.List<global::ElvoFen.PVPSkill>(); }
+					skills = obj.skills_passive;
+					if(skills == null) { skills = new System.Collections.Generic.List<global::ElvoFen.PVPSkill>(); }
 					field1 = reader.FieldNumber;
 					do{
-						SubItemToken token1 = ProtoReader.StartSubItem(reader);
-						global::ElvoFen.PVPSkill skill1 = Read((global::ElvoFen.PVPSkill) null, reader);
-						ProtoReader.EndSubItem(token1, reader);
-						item.Add(skill1);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						global::ElvoFen.PVPSkill skill = Read((global::ElvoFen.PVPSkill) null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						skills.Add(skill);
 					} while(reader.TryReadFieldHeader(field1));
 					continue;
 				case 6:
 					if (obj == null) { ProtoReader.NoteObject((obj = new global::ElvoFen.Hero_Data()), reader); }
-					list = obj.equips;
-					if(list == null) { list = new System.Collections.Generic.List<global::ElvoFen.PVPEquip>(); }
+					equips = obj.equips;
+					if(equips == null) { equips = new System.Collections.Generic.List<global::ElvoFen.PVPEquip>(); }
 					field1 = reader.FieldNumber;
 					do{
-						SubItemToken token2 = ProtoReader.StartSubItem(reader);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
 						global::ElvoFen.PVPEquip equip = Read((global::ElvoFen.PVPEquip) null, reader);
-						ProtoReader.EndSubItem(token2, reader);
-						list.Add(equip);
+						ProtoReader.EndSubItem(token, reader);
+						equips.Add(equip);
 					} while(reader.TryReadFieldHeader(field1));
 					continue;
 				case 7:
 					if (obj == null) { ProtoReader.NoteObject((obj = new global::ElvoFen.Hero_Data()), reader); }
-					item1 = obj.pro;
-					if(item1 == null) { item1 = new System.Collections.Generic.List<global::ElvoFen.PVPProperty>(); }
+					properties = obj.pro;
+					if(properties == null) { properties = new System.Collections.Generic.List<global::ElvoFen.PVPProperty>(); }
 					field1 = reader.FieldNumber;
 					do{
-						SubItemToken token3 = ProtoReader.StartSubItem(reader);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
 						global::ElvoFen.PVPProperty property = Read((global::ElvoFen.PVPProperty) null, reader);
-						ProtoReader.EndSubItem(token3, reader);
-						item1.Add(property);
+						ProtoReader.EndSubItem(token, reader);
+						properties.Add(property);
 					} while(reader.TryReadFieldHeader(field1));
 					continue;
 				case 8:
 					if (obj == null) { ProtoReader.NoteObject((obj = new global::ElvoFen.Hero_Data()), reader); }
-					item1 = obj.item;
-					if(item1 == null) { item1 = new System.Collections.Generic.List<global::ElvoFen.PVPProperty>(); }
+					properties = obj.item;
+					if(properties == null) { properties = new System.Collections.Generic.List<global::ElvoFen.PVPProperty>(); }
 					field1 = reader.FieldNumber;
 					do{
-						SubItemToken token4 = ProtoReader.StartSubItem(reader);
-						global::ElvoFen.PVPProperty property1 = Read((global::ElvoFen.PVPProperty) null, reader);
-						ProtoReader.EndSubItem(token4, reader);
-						item1.Add(property1);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						global::ElvoFen.PVPProperty property = Read((global::ElvoFen.PVPProperty) null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						properties.Add(property);
 					} while(reader.TryReadFieldHeader(field1));
 					continue;
 				default:
@@ -348,21 +348,21 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 
 	private static void Write(global::ElvoFen.PVPEquip obj, ProtoWriter writer) {
 		if (obj.GetType() != typeof(global::ElvoFen.PVPEquip)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.PVPEquip), obj.GetType());
-		int local = obj.id;
+		int id = obj.id;
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local, writer);
-		int local1 = obj.level;
+		ProtoWriter.WriteInt32(id, writer);
+		int level = obj.level;
 		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local1, writer);
-		int local2 = obj.type;
+		ProtoWriter.WriteInt32(level, writer);
+		int type = obj.type;
 		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local2, writer);
-		int local3 = obj.stepLevel;
+		ProtoWriter.WriteInt32(type, writer);
+		int stepLevel = obj.stepLevel;
 		// stepLevel is written only when it is non-zero, so a zero value costs no bytes. On read,
 		// an absent field 4 leaves whatever value the new instance starts with.
-		if (local3 != 0) {
+		if (stepLevel != 0) {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32(local3, writer);
+			ProtoWriter.WriteInt32(stepLevel, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -403,12 +403,12 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::ElvoFen.pvpParm obj, ProtoWriter writer) {
 		if (obj.GetType() != typeof(global::ElvoFen.pvpParm)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.pvpParm), obj.GetType());
-		int local = obj.key;
+		int key = obj.key;
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local, writer);
-		int local1 = obj.value;
+		ProtoWriter.WriteInt32(key, writer);
+		int value = obj.value;
 		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local1, writer);
+		ProtoWriter.WriteInt32(value, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::ElvoFen.pvpParm Read(global::ElvoFen.pvpParm obj, ProtoReader reader) {
@@ -435,12 +435,12 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 
 	private static void Write(global::ElvoFen.PVPProperty obj, ProtoWriter writer) {
 		if (obj.GetType() != typeof(global::ElvoFen.PVPProperty)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.PVPProperty), obj.GetType());
-		int local = obj.key;
+		int key = obj.key;
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local, writer);
-		int local1 = obj.value;
+		ProtoWriter.WriteInt32(key, writer);
+		int value = obj.value;
 		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32(local1, writer);
+		ProtoWriter.WriteInt32(value, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::ElvoFen.PVPProperty Read(global::ElvoFen.PVPProperty obj, ProtoReader reader) {
@@ -469,29 +469,28 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 		if (obj.GetType() != typeof(global::ElvoFen.MsgGetPVPListReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ElvoFen.MsgGetPVPListReq), obj.GetType());
 		// A null token omits field 1 entirely, while an empty token is still written as a
 		// zero-length string.
-		string local0 = obj.token;
-		if (local0 != null)
+		if (obj.token != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(local0, writer);
+			ProtoWriter.WriteString(obj.token, writer);
 		}
-		global::ElvoFen.Hero_Data local = obj.selfData;
-		if (local != null)
+		global::ElvoFen.Hero_Data selfData = obj.selfData;
+		if (selfData != null)
 		{
 			// selfData and generalData are both Hero_Data, nested as length-delimited sub-items
 			// under fields 2 and 3. A null value skips its field.
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem(local, writer);
-			Write(local, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(selfData, writer);
+			Write(selfData, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		global::ElvoFen.Hero_Data local1 = obj.generalData;
-		if (local1 != null)
+		global::ElvoFen.Hero_Data generalData = obj.generalData;
+		if (generalData != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token1 = ProtoWriter.StartSubItem(local1, writer);
-			Write(local1, writer);
-			ProtoWriter.EndSubItem(token1, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(generalData, writer);
+			Write(generalData, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		string name = obj.name;
 		if (name != null)
