@@ -10,13 +10,13 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     // rejected here rather than silently truncated.
     if(instance.GetType() != typeof(MsgShopVersionRep))
     ThrowUnexpectedSubtype(typeof(MsgShopVersionRep), instance.GetType());
-    int val = instance.note;
+    int note = instance.note;
     // Both ints are always written, even when 0, unlike the zero-skipping fields in Item and Rank.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val, dest);
-    int val0 = instance.shop;
+    ProtoWriter.WriteInt32(note, dest);
+    int shop = instance.shop;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val0, dest);
+    ProtoWriter.WriteInt32(shop, dest);
     // Extension data goes after all known fields. Readers take fields in any order, so the
     // position only affects byte layout.
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -65,9 +65,9 @@ public sealed partial class ProtoModelSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       ProtoWriter.WriteString(str, dest);
     }
-    int val = instance.type;
+    int type = instance.type;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val, dest);
+    ProtoWriter.WriteInt32(type, dest);
     string str0 = instance.version;
     // Unlike channel, an empty version is omitted like null. On read the field is then absent, and
     // version keeps whatever value the instance already had.
@@ -120,9 +120,9 @@ public sealed partial class ProtoModelSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       ProtoWriter.WriteString(str, dest);
     }
-    int val = instance.type;
+    int type = instance.type;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val, dest);
+    ProtoWriter.WriteInt32(type, dest);
     ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static ElvoFen.MsgShopRep Read(ElvoFen.MsgShopRep instance, ProtoReader source)
@@ -155,20 +155,20 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     if(instance.GetType() != typeof(Item))
     ThrowUnexpectedSubtype(typeof(Item), instance.GetType());
     // item and type are written even when 0, so the field is always present on the wire.
-    int val = instance.item;
+    int item = instance.item;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val, dest);
-    int val0 = instance.number;
+    ProtoWriter.WriteInt32(item, dest);
+    int number = instance.number;
     // number is written only when nonzero. A zero count is sent as an absent field, and reading
     // leaves the field at the instance's current value, which is 0 for a fresh Item.
-    if(val0 != default(int))
+    if(number != 0)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(val0, dest);
+      ProtoWriter.WriteInt32(number, dest);
     }
-    int val1 = instance.type;
+    int type = instance.type;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val1, dest);
+    ProtoWriter.WriteInt32(type, dest);
     ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static ElvoFen.Item Read(ElvoFen.Item instance, ProtoReader source)
@@ -203,12 +203,12 @@ public sealed partial class ProtoModelSerializer : TypeModel {
   {
     if(instance.GetType() != typeof(Equip))
     ThrowUnexpectedSubtype(typeof(Equip), instance.GetType());
-    int val = instance.id;
+    int id = instance.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val, dest);
-    int val0 = instance.level;
+    ProtoWriter.WriteInt32(id, dest);
+    int level = instance.level;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val0, dest);
+    ProtoWriter.WriteInt32(level, dest);
     ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static ElvoFen.Equip Read(ElvoFen.Equip instance, ProtoReader source)
@@ -239,15 +239,15 @@ public sealed partial class ProtoModelSerializer : TypeModel {
   {
     if(instance.GetType() != typeof(Content))
     ThrowUnexpectedSubtype(typeof(Content), instance.GetType());
-    int val = instance.id;
+    int id = instance.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val, dest);
-    int val0 = instance.type;
+    ProtoWriter.WriteInt32(id, dest);
+    int type = instance.type;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val0, dest);
-    int val1 = instance.value;
+    ProtoWriter.WriteInt32(type, dest);
+    int value = instance.value;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val1, dest);
+    ProtoWriter.WriteInt32(value, dest);
     string str = instance.subHead;
     if(str != null)
     {
@@ -355,9 +355,9 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     ThrowUnexpectedSubtype(typeof(Activity), instance.GetType());
     // Activity has no field 1, and id uses field 2. A field 1 arriving on read falls to the
     // default case and is kept as extension data.
-    int val = instance.id;
+    int id = instance.id;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val, dest);
+    ProtoWriter.WriteInt32(id, dest);
     string str = instance.title;
     if(str != null)
     {
@@ -387,17 +387,17 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     }
     // timeStart and timeEnd are 64-bit varints and are omitted when 0. A value of 0 therefore
     // round-trips as an absent field rather than as an explicit zero.
-    long val0 = instance.timeStart;
-    if(val0 != default(long))
+    long timeStart = instance.timeStart;
+    if(timeStart != 0)
     {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(val0, dest);
+      ProtoWriter.WriteInt64(timeStart, dest);
     }
-    long val1 = instance.timeEnd;
-    if(val1 != default(long))
+    long timeEnd = instance.timeEnd;
+    if(timeEnd != 0)
     {
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(val1, dest);
+      ProtoWriter.WriteInt64(timeEnd, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -459,9 +459,9 @@ public sealed partial class ProtoModelSerializer : TypeModel {
   {
     if(instance.GetType() != typeof(Mail))
     ThrowUnexpectedSubtype(typeof(Mail), instance.GetType());
-    int val = instance.mailId;
+    int mailId = instance.mailId;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val, dest);
+    ProtoWriter.WriteInt32(mailId, dest);
     string str = instance.title;
     if(str != null)
     {
@@ -469,9 +469,9 @@ public sealed partial class ProtoModelSerializer : TypeModel {
       ProtoWriter.WriteString(str, dest);
     }
     // read is an int field and is always written, even when 0.
-    int val0 = instance.read;
+    int read = instance.read;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val0, dest);
+    ProtoWriter.WriteInt32(read, dest);
     string str0 = instance.sendName;
     if(str0 != null)
     {
@@ -569,66 +569,66 @@ public sealed partial class ProtoModelSerializer : TypeModel {
     ThrowUnexpectedSubtype(typeof(Rank), instance.GetType());
     // uid is always written. Every other numeric Rank field below is skipped when 0, so a zero
     // score or stage sends nothing and a reader sees only the default.
-    int val = instance.uid;
+    int uid = instance.uid;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(val, dest);
+    ProtoWriter.WriteInt32(uid, dest);
     string str = instance.username;
     if(str != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
       ProtoWriter.WriteString(str, dest);
     }
-    int val0 = instance.fight;
+    int fight = instance.fight;
     // Omitting zero values keeps leaderboard entries short, but it also means a reader cannot tell
     // a real zero from a field that was never set.
-    if(val0 != default(int))
+    if(fight != 0)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(val0, dest);
+      ProtoWriter.WriteInt32(fight, dest);
     }
-    int val1 = instance.star;
-    if(val1 != default(int))
+    int star = instance.star;
+    if(star != 0)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(val1, dest);
+      ProtoWriter.WriteInt32(star, dest);
     }
-    int val2 = instance.weaponFight;
-    if(val2 != default(int))
+    int weaponFight = instance.weaponFight;
+    if(weaponFight != 0)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(val2, dest);
+      ProtoWriter.WriteInt32(weaponFight, dest);
     }
-    int val3 = instance.stage;
-    if(val3 != default(int))
+    int stage = instance.stage;
+    if(stage != 0)
     {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(val3, dest);
+      ProtoWriter.WriteInt32(stage, dest);
     }
-    int val4 = instance.score;
-    if(val4 != default(int))
+    int score = instance.score;
+    if(score != 0)
     {
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(val4, dest);
+      ProtoWriter.WriteInt32(score, dest);
     }
-    int val5 = instance.vip;
-    if(val5 != default(int))
+    int vip = instance.vip;
+    if(vip != 0)
     {
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(val5, dest);
+      ProtoWriter.WriteInt32(vip, dest);
     }
     // head and frame follow the same zero-skip rule and use fields 9 and 10. A field number of 10
     // still fits in a single-byte tag.
-    int val6 = instance.head;
-    if(val6 != default(int))
+    int head = instance.head;
+    if(head != 0)
     {
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(val6, dest);
+      ProtoWriter.WriteInt32(head, dest);
     }
-    int val7 = instance.frame;
-    if(val7 != default(int))
+    int frame = instance.frame;
+    if(frame != 0)
     {
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(val7, dest);
+      ProtoWriter.WriteInt32(frame, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
   }
