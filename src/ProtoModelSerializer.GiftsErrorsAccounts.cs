@@ -166,9 +166,9 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		{
-			var tmp1 = instance.gift;
-			if (tmp1 != null)
-				foreach (var item in (List<global::ElvoFen.Item>)tmp1)
+			var gift = instance.gift;
+			if (gift != null)
+				foreach (var item in gift)
 				{
 					// Each Item is written as its own length-delimited field 10 entry, not as a
 					// packed block. A null entry in the list is not checked here and is passed on
@@ -312,22 +312,21 @@ public sealed partial class ProtoModelSerializer : global::ProtoBuf.Meta.TypeMod
 		case 10:
 			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ElvoFen.Gift(), source);
 			{
-				var tmp1 = instance.gift;
+				var gift = instance.gift;
 				// When the Gift already holds a list, new items are appended to it rather than
 				// replacing it, so merging two payloads into one instance concatenates their
 				// items.
-				if (tmp1 == null) tmp1 = new global::System.Collections.Generic.List<global::ElvoFen.Item>();
+				if (gift == null) gift = new global::System.Collections.Generic.List<global::ElvoFen.Item>();
 				int fieldNumber1 = source.FieldNumber;
 				do
 				{
-					List<global::ElvoFen.Item> mem = tmp1;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each packed Item is read into a fresh object (null instance) between
 					// StartSubItem and EndSubItem, so the reader stops at the item's length prefix
 					// and never reads into the parent Gift's following fields.
-					var tmp2 = Read((global::ElvoFen.Item)null, source);
+					var item = Read((global::ElvoFen.Item)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					mem.Add(tmp2);
+					gift.Add(item);
 				} while (source.TryReadFieldHeader(fieldNumber1));
 				continue;
 			}

@@ -764,9 +764,9 @@ using ElvoFen;
             int i = obj.targetUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(i, writer);
-            int i2 = obj.res;
+            int res = obj.res;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(i2, writer);
+            ProtoWriter.WriteInt32(res, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
         

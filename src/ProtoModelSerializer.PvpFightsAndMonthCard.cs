@@ -193,9 +193,9 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 				while (enumerator2.MoveNext()) {
 					ElvoFen.pvpParm pvpParm = enumerator2.Current;
 					ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-					SubItemToken token2 = ProtoWriter.StartSubItem(pvpParm, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(pvpParm, dest);
 					ProtoModelSerializer.Write(pvpParm, dest);
-					ProtoWriter.EndSubItem(token2, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -272,9 +272,9 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Each pvpParm element is likewise a new instance.
 						ElvoFen.pvpParm existing = null;
-						ElvoFen.pvpParm item2 = ProtoModelSerializer.Read(existing, source);
+						ElvoFen.pvpParm item = ProtoModelSerializer.Read(existing, source);
 						ProtoReader.EndSubItem(token, source);
-						pars.Add(item2);
+						pars.Add(item);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
@@ -386,9 +386,9 @@ public sealed partial class ProtoModelSerializer : TypeModel {
 		ElvoFen.Hero_Data generalHero = obj.generalHero;
 		if (generalHero != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			SubItemToken token2 = ProtoWriter.StartSubItem(generalHero, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(generalHero, dest);
 			ProtoModelSerializer.Write(generalHero, dest);
-			ProtoWriter.EndSubItem(token2, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}

@@ -250,9 +250,9 @@ public sealed partial class ProtoModelSerializer : ProtoBuf.Meta.TypeModel
 		int value = instance.number;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-		int value2 = instance.type;
+		int type = instance.type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(type, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
