@@ -171,12 +171,11 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			// pass in an existing object and have fields merged into it.
 			if (obj == null)
 			{
-				object v = new object();
+				obj = new object();
 				// NoteObject registers the new instance with the reader before any of its fields
 				// are read, so the reader can track the object while its contents are still being
 				// filled in.
-				ProtoReader.NoteObject(v, source);
-				obj = v;
+				ProtoReader.NoteObject(obj, source);
 			}
 			source.SkipField();
 		}
@@ -184,9 +183,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		// callers never get null back from an empty message.
 		if (obj == null)
 		{
-			object v2 = new object();
-			ProtoReader.NoteObject(v2, source);
-			obj = v2;
+			obj = new object();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -233,9 +231,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInInfoReq v = new ElvoFen.MsgSignInInfoReq();
-					ProtoReader.NoteObject(v, source);
-					obj = v;
+					obj = new ElvoFen.MsgSignInInfoReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				// A null string leaves the existing token untouched rather than clearing it.
@@ -249,9 +246,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInInfoReq v2 = new ElvoFen.MsgSignInInfoReq();
-					ProtoReader.NoteObject(v2, source);
-					obj = v2;
+					obj = new ElvoFen.MsgSignInInfoReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -266,9 +262,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInInfoReq v3 = new ElvoFen.MsgSignInInfoReq();
-					ProtoReader.NoteObject(v3, source);
-					obj = v3;
+					obj = new ElvoFen.MsgSignInInfoReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -278,9 +273,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		// Covers an empty payload: the result is a default instance, not null.
 		if (obj == null)
 		{
-			ElvoFen.MsgSignInInfoReq v4 = new ElvoFen.MsgSignInInfoReq();
-			ProtoReader.NoteObject(v4, source);
-			obj = v4;
+			obj = new ElvoFen.MsgSignInInfoReq();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -330,9 +324,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInInfoRep v = new ElvoFen.MsgSignInInfoRep();
-					ProtoReader.NoteObject(v, source);
-					obj = v;
+					obj = new ElvoFen.MsgSignInInfoRep();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int lastIndex = source.ReadInt32();
 				obj.lastIndex = lastIndex;
@@ -342,9 +335,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInInfoRep v3 = new ElvoFen.MsgSignInInfoRep();
-					ProtoReader.NoteObject(v3, source);
-					obj = v3;
+					obj = new ElvoFen.MsgSignInInfoRep();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int signed = source.ReadInt32();
 				obj.signed = signed;
@@ -354,9 +346,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInInfoRep v5 = new ElvoFen.MsgSignInInfoRep();
-					ProtoReader.NoteObject(v5, source);
-					obj = v5;
+					obj = new ElvoFen.MsgSignInInfoRep();
+					ProtoReader.NoteObject(obj, source);
 				}
 				List<ElvoFen.Item> list = obj.data;
 				if (list == null)
@@ -384,9 +375,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInInfoRep v12 = new ElvoFen.MsgSignInInfoRep();
-					ProtoReader.NoteObject(v12, source);
-					obj = v12;
+					obj = new ElvoFen.MsgSignInInfoRep();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -395,9 +385,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ElvoFen.MsgSignInInfoRep v13 = new ElvoFen.MsgSignInInfoRep();
-			ProtoReader.NoteObject(v13, source);
-			obj = v13;
+			obj = new ElvoFen.MsgSignInInfoRep();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -439,9 +428,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInReq v = new ElvoFen.MsgSignInReq();
-					ProtoReader.NoteObject(v, source);
-					obj = v;
+					obj = new ElvoFen.MsgSignInReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -454,9 +442,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInReq v2 = new ElvoFen.MsgSignInReq();
-					ProtoReader.NoteObject(v2, source);
-					obj = v2;
+					obj = new ElvoFen.MsgSignInReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int uid = source.ReadInt32();
 				obj.uid = uid;
@@ -466,9 +453,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInReq v3 = new ElvoFen.MsgSignInReq();
-					ProtoReader.NoteObject(v3, source);
-					obj = v3;
+					obj = new ElvoFen.MsgSignInReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text2 = source.ReadString();
 				if (text2 != null)
@@ -481,9 +467,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInReq v6 = new ElvoFen.MsgSignInReq();
-					ProtoReader.NoteObject(v6, source);
-					obj = v6;
+					obj = new ElvoFen.MsgSignInReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -492,9 +477,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ElvoFen.MsgSignInReq v7 = new ElvoFen.MsgSignInReq();
-			ProtoReader.NoteObject(v7, source);
-			obj = v7;
+			obj = new ElvoFen.MsgSignInReq();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -531,9 +515,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInRep v = new ElvoFen.MsgSignInRep();
-					ProtoReader.NoteObject(v, source);
-					obj = v;
+					obj = new ElvoFen.MsgSignInRep();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int curIndex = source.ReadInt32();
 				obj.curIndex = curIndex;
@@ -543,9 +526,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInRep v3 = new ElvoFen.MsgSignInRep();
-					ProtoReader.NoteObject(v3, source);
-					obj = v3;
+					obj = new ElvoFen.MsgSignInRep();
+					ProtoReader.NoteObject(obj, source);
 				}
 				// The nested Item is read on top of any existing data, so fields of the Item that
 				// are absent from the input keep the values they already had.
@@ -565,9 +547,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgSignInRep v7 = new ElvoFen.MsgSignInRep();
-					ProtoReader.NoteObject(v7, source);
-					obj = v7;
+					obj = new ElvoFen.MsgSignInRep();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -576,9 +557,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ElvoFen.MsgSignInRep v8 = new ElvoFen.MsgSignInRep();
-			ProtoReader.NoteObject(v8, source);
-			obj = v8;
+			obj = new ElvoFen.MsgSignInRep();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -620,9 +600,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgActivityListReq v = new ElvoFen.MsgActivityListReq();
-					ProtoReader.NoteObject(v, source);
-					obj = v;
+					obj = new ElvoFen.MsgActivityListReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -635,9 +614,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgActivityListReq v2 = new ElvoFen.MsgActivityListReq();
-					ProtoReader.NoteObject(v2, source);
-					obj = v2;
+					obj = new ElvoFen.MsgActivityListReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -650,9 +628,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgActivityListReq v3 = new ElvoFen.MsgActivityListReq();
-					ProtoReader.NoteObject(v3, source);
-					obj = v3;
+					obj = new ElvoFen.MsgActivityListReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -665,9 +642,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgActivityListReq v4 = new ElvoFen.MsgActivityListReq();
-					ProtoReader.NoteObject(v4, source);
-					obj = v4;
+					obj = new ElvoFen.MsgActivityListReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -676,9 +652,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ElvoFen.MsgActivityListReq v5 = new ElvoFen.MsgActivityListReq();
-			ProtoReader.NoteObject(v5, source);
-			obj = v5;
+			obj = new ElvoFen.MsgActivityListReq();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -717,9 +692,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgActivityListRep v = new ElvoFen.MsgActivityListRep();
-					ProtoReader.NoteObject(v, source);
-					obj = v;
+					obj = new ElvoFen.MsgActivityListRep();
+					ProtoReader.NoteObject(obj, source);
 				}
 				List<ElvoFen.Activity> list = obj.activityList;
 				if (list == null)
@@ -742,9 +716,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgActivityListRep v7 = new ElvoFen.MsgActivityListRep();
-					ProtoReader.NoteObject(v7, source);
-					obj = v7;
+					obj = new ElvoFen.MsgActivityListRep();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -753,9 +726,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ElvoFen.MsgActivityListRep v8 = new ElvoFen.MsgActivityListRep();
-			ProtoReader.NoteObject(v8, source);
-			obj = v8;
+			obj = new ElvoFen.MsgActivityListRep();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -794,9 +766,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgDrawActivityReq v = new ElvoFen.MsgDrawActivityReq();
-					ProtoReader.NoteObject(v, source);
-					obj = v;
+					obj = new ElvoFen.MsgDrawActivityReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -809,9 +780,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgDrawActivityReq v2 = new ElvoFen.MsgDrawActivityReq();
-					ProtoReader.NoteObject(v2, source);
-					obj = v2;
+					obj = new ElvoFen.MsgDrawActivityReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int activityId = source.ReadInt32();
 				obj.activityId = activityId;
@@ -821,9 +791,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgDrawActivityReq v3 = new ElvoFen.MsgDrawActivityReq();
-					ProtoReader.NoteObject(v3, source);
-					obj = v3;
+					obj = new ElvoFen.MsgDrawActivityReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -836,9 +805,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ElvoFen.MsgDrawActivityReq v6 = new ElvoFen.MsgDrawActivityReq();
-					ProtoReader.NoteObject(v6, source);
-					obj = v6;
+					obj = new ElvoFen.MsgDrawActivityReq();
+					ProtoReader.NoteObject(obj, source);
 				}
 				source.AppendExtensionData(obj);
 				break;
@@ -847,9 +815,8 @@ public sealed partial class ProtoModelSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ElvoFen.MsgDrawActivityReq v7 = new ElvoFen.MsgDrawActivityReq();
-			ProtoReader.NoteObject(v7, source);
-			obj = v7;
+			obj = new ElvoFen.MsgDrawActivityReq();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
