@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using ElvoFen;
 
 public sealed partial class ProtoModelSerializer : TypeModel { 

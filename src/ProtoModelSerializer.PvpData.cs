@@ -1,5 +1,5 @@
-using global::System;
-using global::ProtoBuf;
+using System;
+using ProtoBuf;
 using ProtoBuf.Meta;
 
 /// <summary>
